@@ -335,4 +335,73 @@ namespace Schemas.VisualStudio.TeamTest
             }
         }
     }
+
+    [Serializable()]
+    [XmlType(Namespace = "http://microsoft.com/schemas/VisualStudio/TeamTest/2010", TypeName = "SecTypeUnit", AnonymousType = true)]
+    [GeneratedCode("XmlSchemaClassGenerator", "2.0.517.0")]
+    public enum SecTypeUnit
+    {
+        [XmlEnum("sec")]
+        Sec,
+    }
+
+    [Serializable()]
+    [XmlType(Namespace = "http://microsoft.com/schemas/VisualStudio/TeamTest/2010", TypeName = "MsecTypeUnit", AnonymousType = true)]
+    [GeneratedCode("XmlSchemaClassGenerator", "2.0.517.0")]
+    public enum MsecTypeUnit
+    {
+        [XmlEnum("msec")]
+        Msec,
+    }
+
+    [Serializable()]
+    [XmlType(Namespace = "http://microsoft.com/schemas/VisualStudio/TeamTest/2010", TypeName = "SpeedTypeUnit", AnonymousType = true)]
+    [GeneratedCode("XmlSchemaClassGenerator", "2.0.517.0")]
+    public enum SpeedTypeUnit
+    {
+        [XmlEnum("kbps")]
+        Kbps,
+
+        [XmlEnum("mbps")]
+        Mbps,
+    }
+
+    [Serializable()]
+    [XmlType(Namespace = "http://microsoft.com/schemas/VisualStudio/TeamTest/2010", TypeName = "ErrorUnitType")]
+    [GeneratedCode("XmlSchemaClassGenerator", "2.0.517.0")]
+    public enum ErrorUnitType
+    {
+        [XmlEnum("packet")]
+        Packet,
+
+        [XmlEnum("bit")]
+        Bit,
+    }
+
+    [Serializable()]
+    [XmlType(Namespace = "http://microsoft.com/schemas/VisualStudio/TeamTest/2010", TypeName = "UniformLatencyType")]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("XmlSchemaClassGenerator", "2.0.517.0")]
+    public class UniformLatencyType
+    {
+    }
+
+    [Serializable()]
+    [XmlType(Namespace = "http://microsoft.com/schemas/VisualStudio/TeamTest/2010", TypeName = "ExponentialTrafficType")]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("XmlSchemaClassGenerator", "2.0.517.0")]
+    public class ExponentialTrafficType
+    {
+    }
+
+    [Serializable()]
+    [XmlType(Namespace = "http://microsoft.com/schemas/VisualStudio/TeamTest/2010", TypeName = "StatisticalType")]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("XmlSchemaClassGenerator", "2.0.517.0")]
+    public class StatisticalType
+    {
+    }
 }
